@@ -1,0 +1,27 @@
+namespace Prilelia.Core
+{
+	using System.Collections.Generic;
+
+	sealed class Set<TValue>: System.Collections.Generic.HashSet<TValue>
+	{
+		public Set(){}
+
+		public Set(IEnumerable<TValue> t):base(t)
+		{
+		}
+
+		public override int GetHashCode()
+		{
+			var res = 0;
+			foreach (var val in this)
+				res ^= val.GetHashCode();
+			return res;
+		}
+
+		public override bool Equals(object obj)
+		{
+			var p = (Prilelia.Core.Set<TValue>)obj;
+			return SetEquals(p);
+		}
+	}
+}
