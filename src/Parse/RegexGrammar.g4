@@ -1,0 +1,35 @@
+grammar RegexGrammar;
+
+unOper: term UNOper?;
+concat: unOper+;
+binOper: concat (BINOper concat)*;
+expr: BeginOper? binOper EndOper?;
+term: atom | group;
+group: OBR3 binOper CBR3;
+atom: natom | any | OBR2 natom+ CBR2;
+any: ANY;
+natom: NAME;
+
+ANY: '.';
+NAME: OBR1 (ID | INT) CBR1;
+ID: [a-zA-Z_] [a-zA-Z0-9_]*;
+INT: [0-9]+;
+COMMENT: ('//' ~[\r\n]* | '/*' .*? '*/') -> skip;
+WS: [ \t\r\n]+ -> skip;
+OBR1: '{';
+CBR1: '}';
+OBR2: '[' '^'?;
+CBR2: ']';
+OBR3: '(' BR3Oper?;
+CBR3: ')';
+BR3Oper: '?' CName;
+CName: OBR4 ID CBR4 | Q1 ID Q1;
+OBR4: '<';
+CBR4: '>';
+Q1: '\'';
+UNOper: ('*' | '+' | '?') Greed?;
+Greed: '?';
+BINOper: '|';
+BeginOper: '^';
+EndOper: '$';
+ErrorChar: .;
