@@ -20,8 +20,8 @@ namespace Prilelia.Core
 
 		public override bool Equals(object obj)
 		{
-			var p = (Prilelia.Core.Set<TValue>)obj;
-			return SetEquals(p);
+			var p = obj as Prilelia.Core.Set<TValue>;
+			return p != null && SetEquals(p);
 		}
 	}
 }
