@@ -2,7 +2,7 @@ namespace Prilelia.Core
 {
 	using System.Collections.Generic;
 
-	sealed class Set<TValue>: System.Collections.Generic.HashSet<TValue>
+	sealed class Set<TValue>: HashSet<TValue>
 	{
 		public Set(){}
 
@@ -20,7 +20,7 @@ namespace Prilelia.Core
 
 		public override bool Equals(object obj)
 		{
-			var p = obj as Prilelia.Core.Set<TValue>;
+			var p = obj as Set<TValue>;
 			return p != null && SetEquals(p);
 		}
 	}
